@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class APManager : MonoBehaviour
+{
+	private void Start()
+	{
+		TCPlugin.InitWithGDPR();
+	}
+}
