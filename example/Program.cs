@@ -15,7 +15,7 @@ public class Program
 		UnityEngine.Object.scene = new List<object>(scripts);
 		foreach (object script in scripts)
 		{
-			script.GetType().GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(script, null);
+			script.GetType().GetMethod("Start", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke(script, null);
 		}
 	}
 }
