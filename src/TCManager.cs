@@ -5,9 +5,9 @@ public class TCManager : MonoBehaviour
 {
 	private void Start()
 	{
-		if ((bool)FindObjectOfType(typeof(APManager)))
+		if (FindObjectOfType(typeof(APManager)))
 		{
-			UnityEngine.Object.Destroy(base.gameObject);
+			Destroy(gameObject);
 		}
 		else
 		{
