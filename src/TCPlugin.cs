@@ -16,13 +16,13 @@ public class TCPlugin
 		{
 			return;
 		}
-		AndroidJavaClass androidJavaClass = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
-		AndroidJavaObject androidJavaObject = androidJavaClass.GetStatic<AndroidJavaObject>("currentActivity");
+		AndroidJavaClass unityPlayer = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
+		AndroidJavaObject activity = unityPlayer.GetStatic<AndroidJavaObject>("currentActivity");
 		AndroidJavaClass pluginClass = new AndroidJavaClass(pluginClassName);
 		AndroidJavaRunnable runnable = delegate {
-			pluginClass.CallStatic(methodName, androidJavaObject);
+			pluginClass.CallStatic(methodName, activity);
 		};
-		androidJavaObject.Call("runOnUiThread", runnable);
+		activity.Call("runOnUiThread", runnable);
 	}
 
 	public static void InitWithGDPR()
@@ -31,14 +31,14 @@ public class TCPlugin
 		{
 			return;
 		}
-		AndroidJavaClass androidJavaClass = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
-		AndroidJavaObject androidJavaObject = androidJavaClass.GetStatic<AndroidJavaObject>("currentActivity");
+		AndroidJavaClass unityPlayer = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
+		AndroidJavaObject activity = unityPlayer.GetStatic<AndroidJavaObject>("currentActivity");
 		AndroidJavaClass pluginClass = new AndroidJavaClass(pluginClassName);
 		AndroidJavaClass gdprClass = new AndroidJavaClass(pluginGdprClassName);
 		AndroidJavaRunnable runnable = delegate {
-			pluginClass.CallStatic(methodName, androidJavaObject);
-			gdprClass.CallStatic<AndroidJavaObject>("getInstance").Call("initAndShowApGdpr", androidJavaObject);
+			pluginClass.CallStatic(methodName, activity);
+			gdprClass.CallStatic<AndroidJavaObject>("getInstance").Call("initAndShowApGdpr", activity);
 		};
-		androidJavaObject.Call("runOnUiThread", runnable);
+		activity.Call("runOnUiThread", runnable);
 	}
 }
